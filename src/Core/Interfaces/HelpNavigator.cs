@@ -1,0 +1,13 @@
+namespace ZENVAFEN.Core.Interfaces
+{
+    public enum HelpNavigator
+    {
+        Topic,
+        TableOfContents,
+        Index,
+        Find,
+        AssociateIndex,
+        KeywordIndex,
+        TopicId
+    }
+}

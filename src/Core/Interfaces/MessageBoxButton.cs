@@ -1,0 +1,10 @@
+namespace ZENVAFEN.Core.Interfaces
+{
+    public enum MessageBoxButton
+    {
+        OK,
+        OKCancel,
+        YesNoCancel,
+        YesNo
+    }
+}

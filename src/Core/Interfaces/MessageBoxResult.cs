@@ -1,0 +1,11 @@
+namespace ZENVAFEN.Core.Interfaces
+{
+    public enum MessageBoxResult
+    {
+        None,
+        OK,
+        Cancel,
+        Yes,
+        No
+    }
+}
