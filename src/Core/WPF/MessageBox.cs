@@ -53,9 +53,9 @@ namespace ZENVAFEN.Core.WPF
         {
             // WPF takes the message before the title, the reverse of this method's parameter
             // order.
-            System.Windows.MessageBoxResult winFormsResult = System.Windows.MessageBox.Show(message, title, _messageBoxButtonMap[buttons], _messageBoxImageMap[icon], _messageBoxResultMap[defaultResult]);
+            System.Windows.MessageBoxResult wpfResult = System.Windows.MessageBox.Show(message, title, _messageBoxButtonMap[buttons], _messageBoxImageMap[icon], _messageBoxResultMap[defaultResult]);
 
-            return _messageBoxResultReverseMap[winFormsResult];
+            return _messageBoxResultReverseMap[wpfResult];
         }
     }
 }
